@@ -1,0 +1,45 @@
+namespace kwSystemAttribute.Attributes
+{
+    /// <summary>
+    /// 查询条件
+    /// </summary>
+    public class SchoolESiteAttributes_ChaXun
+    {
+        #region Properties
+        /// <summary>
+        /// 考试类型
+        /// </summary>
+        public string strExamFlag { get; set; }
+
+        /// <summary>
+        /// 省ID
+        /// </summary>
+        public string strProvinceID { get; set; }
+
+        /// <summary>
+        /// 市ID
+        /// </summary>
+        public string strCityID { get; set; }
+
+        /// <summary>
+        /// 区县ID
+        /// </summary>
+        public string strCountyID { get; set; }
+
+        /// <summary>
+        /// 学校ID
+        /// </summary>
+        public string strSchoolID { get; set; }
+
+        /// <summary>
+        /// 排序列
+        /// </summary>
+        public string OrderBy { get; set; }
+
+        /// <summary>
+        /// 降序排序与否，计算机排序做比较
+        /// </summary>
+        public bool IFDescending { get; set; }
+        #endregion
+    }
+}

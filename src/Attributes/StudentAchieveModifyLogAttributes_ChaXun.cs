@@ -1,0 +1,38 @@
+namespace kwSystemAttribute.Attributes
+{
+    /// <summary>
+    /// Criteria for archive change logs by region and school.
+    /// </summary>
+    public class StudentAchieveModifyLogAttributes_ChaXun
+    {
+        /// <summary>
+        /// 省ID
+        /// </summary>
+        public string strProvinceID { get; set; }
+
+        /// <summary>
+        /// 市ID
+        /// </summary>
+        public string strCityID { get; set; }
+
+        /// <summary>
+        /// 区县ID
+        /// </summary>
+        public string strCountyID { get; set; }
+
+        /// <summary>
+        /// 学校ID
+        /// </summary>
+        public string strSchoolID { get; set; }
+
+        /// <summary>
+        /// 排序列
+        /// </summary>
+        public string OrderBy { get; set; }
+
+        /// <summary>
+        /// 降序排序与否，计算机排序做比较
+        /// </summary>
+        public bool IFDescending { get; set; }
+    }
+}
