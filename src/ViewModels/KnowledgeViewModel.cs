@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using kwSystemDAL;
 using kwSystemModel;
 
 namespace kwSystemAttribute.ViewModels

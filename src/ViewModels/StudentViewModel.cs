@@ -1,4 +1,3 @@
-using System.Web.Services;
 
 namespace kwSystemAttribute.ViewModels
 {

@@ -1,0 +1,107 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using kwSystemAttribute.TikuHelper;
+using kwSystemAttribute.ViewModels;
+using Xunit;
+
+namespace kwSystemAttribute.Tests
+{
+    public class FtpHelperTests : IClassFixture<FtpServerFixture>
+    {
+        private readonly FtpServerFixture ftp;
+
+        public FtpHelperTests(FtpServerFixture ftp)
+        {
+            this.ftp = ftp;
+        }
+
+        /// <summary>Writes a file into the server's folder on disk and returns its path there.</summary>
+        private string PutOnServer(string relativePath, byte[] bytes)
+        {
+            string path = Path.Combine(ftp.Root, relativePath);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllBytes(path, bytes);
+            return path;
+        }
+
+        [Fact]
+        public void Download_WritesTheServersBytesToTheLocalPath()
+        {
+            byte[] bytes = Enumerable.Range(0, 5000).Select(i => (byte)i).ToArray();
+            PutOnServer("dl/paper.bin", bytes);
+            string local = Path.GetTempFileName();
+
+            Assert.True(FtpHelper.Download(local, "/dl/paper.bin", ftp.Address, FtpServerFixture.User, FtpServerFixture.Password));
+            Assert.Equal(bytes, File.ReadAllBytes(local));
+            File.Delete(local);
+        }
+
+        [Fact]
+        public void FileIFExist_FindsTheFileWhateverTheCaseOfItsName()
+        {
+            PutOnServer("exist/Paper.ZIP", new byte[] { 1 });
+
+            Assert.True(FtpHelper.FileIFExist("/exist", "paper.zip", ftp.Address, FtpServerFixture.User, FtpServerFixture.Password));
+        }
+
+        [Fact]
+        public void DelFile_RemovesTheFile()
+        {
+            string path = PutOnServer("del/a.txt", new byte[] { 1 });
+
+            Assert.True(FtpHelper.DelFile("/del/a.txt", ftp.Address, FtpServerFixture.User, FtpServerFixture.Password));
+            Assert.False(File.Exists(path));
+        }
+
+        [Fact]
+        public void DelDir_RemovesAnEmptyFolder()
+        {
+            string path = Directory.CreateDirectory(Path.Combine(ftp.Root, "rmdir", "empty")).FullName;
+
+            Assert.True(FtpHelper.DelDir("/rmdir/empty", ftp.Address, FtpServerFixture.User, FtpServerFixture.Password));
+            Assert.False(Directory.Exists(path));
+        }
+
+        [Fact]
+        public void GetFileDetails_ListsFilesAndFolders()
+        {
+            PutOnServer("list/a.txt", new byte[1234]);
+            Directory.CreateDirectory(Path.Combine(ftp.Root, "list", "sub"));
+
+            var list = Assert.IsType<List<FileDetailViewModel>>(FtpHelper.GetFileDetails("/list", ftp.Address, FtpServerFixture.User, FtpServerFixture.Password));
+
+            Assert.Equal(2, list.Count);
+            FileDetailViewModel file = Assert.Single(list, d => d.FileName == "a.txt");
+            Assert.False(file.IFDirectory);
+            Assert.Equal("1234", file.FileLength);
+            Assert.False(string.IsNullOrEmpty(file.CreatTime));
+            Assert.True(Assert.Single(list, d => d.FileName == "sub").IFDirectory);
+        }
+
+        [Fact]
+        public void GetFileDetails_WithAWrongPassword_GivesTheLoginError()
+        {
+            Assert.Equal("ERROR:XinXi用户名或密码错误", FtpHelper.GetFileDetails("/", ftp.Address, FtpServerFixture.User, "wrong"));
+        }
+
+        [Fact]
+        public void GetFileDetails_OfAMissingFolder_GivesAnEmptyList()
+        {
+            var list = Assert.IsType<List<FileDetailViewModel>>(FtpHelper.GetFileDetails("/nowhere", ftp.Address, FtpServerFixture.User, FtpServerFixture.Password));
+            Assert.Empty(list);
+        }
+
+        [Fact]
+        public void AMissingFile_IsNotFoundNorDownloaded_AndItsDeletionCountsAsDone()
+        {
+            Directory.CreateDirectory(Path.Combine(ftp.Root, "missing"));
+            string local = Path.GetTempFileName();
+
+            Assert.False(FtpHelper.FileIFExist("/missing", "none.txt", ftp.Address, FtpServerFixture.User, FtpServerFixture.Password));
+            Assert.False(FtpHelper.Download(local, "/missing/none.txt", ftp.Address, FtpServerFixture.User, FtpServerFixture.Password));
+            Assert.True(FtpHelper.DelFile("/missing/none.txt", ftp.Address, FtpServerFixture.User, FtpServerFixture.Password));
+            File.Delete(local);
+        }
+    }
+}
