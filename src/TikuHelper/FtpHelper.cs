@@ -26,9 +26,9 @@ namespace kwSystemAttribute.TikuHelper
         static public bool Upload(string localpath, string despath, string desfilename,
           string ftpaddr, string username, string password)
         {
-            // Only the parent of despath is created, meaning the text before its last '/'. A
-            // despath with no '/' makes FtpParseDirectory throw, and this happens outside the try.
-            FtpCheckDirectoryExist(despath, ftpaddr, username, password);
+            // The target file's full name is passed, so FtpParseDirectory cuts only the file name
+            // and every level of despath is created.
+            FtpCheckDirectoryExist(despath + "/" + desfilename, ftpaddr, username, password);
 
             var zsFile = new FileInfo(localpath);
             FtpWebRequest reqFTP = (FtpWebRequest)FtpWebRequest.Create(new Uri(ftpaddr + despath + "//" + desfilename));

@@ -26,6 +26,20 @@ namespace kwSystemAttribute.Tests
         }
 
         [Fact]
+        public void Upload_CreatesEveryMissingFolderLevel_AndStoresTheFile()
+        {
+            byte[] bytes = Enumerable.Range(0, 5000).Select(i => (byte)(i * 7)).ToArray();
+            string local = Path.GetTempFileName();
+            File.WriteAllBytes(local, bytes);
+
+            Assert.True(FtpHelper.Upload(local, "/New/x/y", "Paper.ZIP", ftp.Address, FtpServerFixture.User, FtpServerFixture.Password));
+            Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(ftp.Root, "New", "x", "y", "Paper.ZIP")));
+            Assert.True(FtpHelper.Upload(local, "/New/x/y", "Second.ZIP", ftp.Address, FtpServerFixture.User, FtpServerFixture.Password));
+            Assert.True(File.Exists(Path.Combine(ftp.Root, "New", "x", "y", "Second.ZIP")));
+            File.Delete(local);
+        }
+
+        [Fact]
         public void Download_WritesTheServersBytesToTheLocalPath()
         {
             byte[] bytes = Enumerable.Range(0, 5000).Select(i => (byte)i).ToArray();
