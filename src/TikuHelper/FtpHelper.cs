@@ -254,8 +254,10 @@ namespace kwSystemAttribute.TikuHelper
                             GC.Collect();
                             // For each file, not each directory, a separate MDTM request fetches
                             // the timestamp. Directories in Unix listings are left without
-                            // CreatTime.
-                            reqFTP = (FtpWebRequest)FtpWebRequest.Create(new Uri(ftpaddr + despath + "/" + fileDetail.FileName));
+                            // CreatTime. The request uses the name as the server listed it, since
+                            // FileName is lower-cased and a case-sensitive server has no such file.
+                            string listedName = Record.Trim().Substring(Record.Trim().Length - fileDetail.FileName.Length);
+                            reqFTP = (FtpWebRequest)FtpWebRequest.Create(new Uri(ftpaddr + despath + "/" + listedName));
                             reqFTP.UseBinary = true;
                             reqFTP.Credentials = new NetworkCredential(username, password);
                             reqFTP.UsePassive = false; // 主动模式

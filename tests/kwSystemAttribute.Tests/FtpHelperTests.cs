@@ -78,19 +78,18 @@ namespace kwSystemAttribute.Tests
         }
 
         [Fact]
-        public void GetFileDetails_ListsFilesAndFolders()
+        public void GetFileDetails_ListsAMixedCaseFileUnderItsLowerCasedName()
         {
-            PutOnServer("list/a.txt", new byte[1234]);
-            Directory.CreateDirectory(Path.Combine(ftp.Root, "list", "sub"));
+            PutOnServer("mixed/Paper.ZIP", new byte[321]);
+            Directory.CreateDirectory(Path.Combine(ftp.Root, "mixed", "y"));
 
-            var list = Assert.IsType<List<FileDetailViewModel>>(FtpHelper.GetFileDetails("/list", ftp.Address, FtpServerFixture.User, FtpServerFixture.Password));
+            var list = Assert.IsType<List<FileDetailViewModel>>(FtpHelper.GetFileDetails("/mixed", ftp.Address, FtpServerFixture.User, FtpServerFixture.Password));
 
             Assert.Equal(2, list.Count);
-            FileDetailViewModel file = Assert.Single(list, d => d.FileName == "a.txt");
-            Assert.False(file.IFDirectory);
-            Assert.Equal("1234", file.FileLength);
+            FileDetailViewModel file = Assert.Single(list, d => d.FileName == "paper.zip");
+            Assert.Equal("321", file.FileLength);
             Assert.False(string.IsNullOrEmpty(file.CreatTime));
-            Assert.True(Assert.Single(list, d => d.FileName == "sub").IFDirectory);
+            Assert.True(Assert.Single(list, d => d.FileName == "y").IFDirectory);
         }
 
         [Fact]
