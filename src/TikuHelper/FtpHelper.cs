@@ -328,10 +328,12 @@ namespace kwSystemAttribute.TikuHelper
                     // The comparison ignores case, so "A.SWF" matches "a.swf".
                     if (line.ToLower() == filename.ToLower())
                     {
+                        response.Close();
                         return true;
                     }
                     line = reader.ReadLine();
                 }
+                response.Close();
                 return false;
             }
             catch

@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net.NetworkInformation;
 using kwSystemAttribute.TikuHelper;
 using kwSystemAttribute.ViewModels;
 using Xunit;
@@ -57,6 +59,22 @@ namespace kwSystemAttribute.Tests
             PutOnServer("exist/Paper.ZIP", new byte[] { 1 });
 
             Assert.True(FtpHelper.FileIFExist("/exist", "paper.zip", ftp.Address, FtpServerFixture.User, FtpServerFixture.Password));
+        }
+
+        [Fact]
+        public void FileIFExist_LeavesNoConnectionOpen_FoundOrNot()
+        {
+            // A connection left open is closed later by the collector, and a GetFileDetails call
+            // running at that moment could hang until its timeout.
+            PutOnServer("open/a.txt", new byte[] { 1 });
+            int port = new Uri(ftp.Address).Port;
+            Func<int> open = () => IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections()
+                .Count(c => c.RemoteEndPoint.Port == port && c.State == TcpState.Established);
+
+            Assert.True(FtpHelper.FileIFExist("/open", "a.txt", ftp.Address, FtpServerFixture.User, FtpServerFixture.Password));
+            Assert.Equal(0, open());
+            Assert.False(FtpHelper.FileIFExist("/open", "b.txt", ftp.Address, FtpServerFixture.User, FtpServerFixture.Password));
+            Assert.Equal(0, open());
         }
 
         [Fact]
