@@ -374,18 +374,18 @@ namespace kwSystemAttribute.TikuHelper
             //MM-dd-yy  hh:mmtt       <DIR or not> file_or_directory_name
             var fileDetail = new FileDetailViewModel();
             string fileName = Record.Trim();
-            if (fileName.Substring(0, 5) == "<DIR>")
+            // Example: "12-10-12  02:50PM  4766 a.aspx" splits into date, time, "<DIR>" or length,
+            // and the whole name, which may contain spaces.
+            string[] name = fileName.Split(new Char[] { ' ' }, 4, StringSplitOptions.RemoveEmptyEntries);
+            if (name[2] == "<DIR>")
             {
                 fileDetail.IFDirectory = true;
-                fileName = fileName.Substring(5, fileName.Length - 5).Trim();
+                fileName = name[3];
                 fileDetail.FileName = fileName.ToLower();//英文转化成小写
             }
             else
             {
                 fileDetail.IFDirectory = false;
-                // Example: "12-10-12  02:50PM  4766 a.aspx" splits into date, time, length and
-                // name.
-                string[] name = fileName.Split(new Char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 fileDetail.CreatTime = name[0] + " " + name[1];
                 // The date is parsed with the en-US culture, so "12-10-12 02:50PM" reads as
                 // month-day-year. It is stored as "2012/12/10 14:50".

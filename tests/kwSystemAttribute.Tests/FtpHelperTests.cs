@@ -111,6 +111,22 @@ namespace kwSystemAttribute.Tests
         }
 
         [Fact]
+        public void GetFileDetails_OfAnMsDosStyleListing_GivesWholeNamesAndFolders()
+        {
+            PutOnServer("dos/Two Words.txt", new byte[9]);
+            Directory.CreateDirectory(Path.Combine(ftp.Root, "dos", "Sub"));
+
+            var list = Assert.IsType<List<FileDetailViewModel>>(FtpHelper.GetFileDetails("/dos", ftp.MsDosAddress, FtpServerFixture.User, FtpServerFixture.Password));
+
+            Assert.Equal(2, list.Count);
+            FileDetailViewModel file = Assert.Single(list, d => d.FileName == "two words.txt");
+            Assert.False(file.IFDirectory);
+            Assert.Equal("9", file.FileLength);
+            Assert.False(string.IsNullOrEmpty(file.CreatTime));
+            Assert.True(Assert.Single(list, d => d.FileName == "sub").IFDirectory);
+        }
+
+        [Fact]
         public void GetFileDetails_WithAWrongPassword_GivesTheLoginError()
         {
             Assert.Equal("ERROR:XinXi用户名或密码错误", FtpHelper.GetFileDetails("/", ftp.Address, FtpServerFixture.User, "wrong"));
