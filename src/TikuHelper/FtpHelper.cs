@@ -62,7 +62,9 @@ namespace kwSystemAttribute.TikuHelper
             catch (Exception)
             {
                 // Any failure, including the server refusing the request, comes back only as
-                // false.
+                // false, with the local file and the request closed.
+                fs.Close();
+                reqFTP.Abort();
                 return false;
             }
         }
@@ -165,11 +167,11 @@ namespace kwSystemAttribute.TikuHelper
             catch (WebException ex) //路径存在但完全不为空时不成功
             {
                 FtpWebResponse response = ex.Response as FtpWebResponse;
-                // An FTP 550 reply counts as success, so a directory that is already absent is
-                // reported as removed.
+                // An FTP 550 reply means the directory was not removed: it still holds entries or is
+                // not there.
                 if (response != null && response.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable)//550不可用
                 {
-                    return true;
+                    return false;
                 }
                 return false;
             }
@@ -200,8 +202,7 @@ namespace kwSystemAttribute.TikuHelper
             catch (WebException ex)
             {
                 FtpWebResponse response = ex.Response as FtpWebResponse;
-                // As with DelDir, a 550 reply counts as success, so deleting a missing file
-                // returns true.
+                // A 550 reply counts as success, so deleting a missing file returns true.
                 if (response != null && response.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable)//550不可用
                 {
                     return true;
@@ -263,15 +264,20 @@ namespace kwSystemAttribute.TikuHelper
                             reqFTP.UsePassive = false; // 主动模式
                             reqFTP.KeepAlive = false;
                             reqFTP.Method = WebRequestMethods.Ftp.GetDateTimestamp;
-                            response = (FtpWebResponse)reqFTP.GetResponse();
-                            fileDetail.CreatTime = response.LastModified.ToString();
+                            FtpWebResponse timeResponse = (FtpWebResponse)reqFTP.GetResponse();
+                            fileDetail.CreatTime = timeResponse.LastModified.ToString();
+                            timeResponse.Close();
                         }
                     }
                     else if (Record.Length > 8 && Regex.IsMatch(Record.Substring(0, 8), "[0-9][0-9]-[0-9][0-9]-[0-9][0-9]"))
                     {
                         fileDetail = ParseFileStructFromWindowsStyleRecord(RecordTemp);
                     }
-                    listDetail.Add(fileDetail);
+                    // A line of neither style, such as "total 8", names no entry and is skipped.
+                    if (fileDetail.FileName != null)
+                    {
+                        listDetail.Add(fileDetail);
+                    }
                     Record = stream.ReadLine();
                 }
 
@@ -423,18 +429,20 @@ namespace kwSystemAttribute.TikuHelper
         /// <returns></returns>
         public static bool Download(string localpath, string desPath, string ftpaddr, string username, string password)
         {
+            FileStream outputStream = null;
+            FtpWebRequest reqFTP = null;
             try
             {
-                // FileMode.Create overwrites any existing local file at localpath before the
-                // download starts.
-                FileStream outputStream = new FileStream(localpath, System.IO.FileMode.Create);//本地目标文件物理路径
-                FtpWebRequest reqFTP = (FtpWebRequest)WebRequest.Create(new Uri(ftpaddr + desPath));
+                reqFTP = (FtpWebRequest)WebRequest.Create(new Uri(ftpaddr + desPath));
                 reqFTP.UseBinary = true;
                 reqFTP.Credentials = new NetworkCredential(username, password);
                 reqFTP.UsePassive = false; // 主动模式
                 reqFTP.KeepAlive = false;
                 reqFTP.Method = WebRequestMethods.Ftp.DownloadFile;
                 FtpWebResponse response = (FtpWebResponse)reqFTP.GetResponse();
+                // FileMode.Create overwrites any existing local file at localpath once the server
+                // has answered, so a missing remote file leaves it as it was.
+                outputStream = new FileStream(localpath, System.IO.FileMode.Create);//本地目标文件物理路径
                 Stream ftpStream = response.GetResponseStream();
                 long cl = response.ContentLength;//文件字节数大小
                 int bufferSize = 2048;
@@ -455,7 +463,16 @@ namespace kwSystemAttribute.TikuHelper
             }
             catch (Exception)
             {
-                // Any failure comes back only as false, with no error detail.
+                // Any failure comes back only as false, with no error detail, and the local file and
+                // the request closed.
+                if (outputStream != null)
+                {
+                    outputStream.Close();
+                }
+                if (reqFTP != null)
+                {
+                    reqFTP.Abort();
+                }
                 return false;
             }
         }

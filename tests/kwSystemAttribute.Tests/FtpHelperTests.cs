@@ -87,12 +87,15 @@ namespace kwSystemAttribute.Tests
         }
 
         [Fact]
-        public void DelDir_RemovesAnEmptyFolder()
+        public void DelDir_RemovesAnEmptyFolder_AndFailsOnOneThatHoldsAFile()
         {
             string path = Directory.CreateDirectory(Path.Combine(ftp.Root, "rmdir", "empty")).FullName;
+            string full = PutOnServer("rmdir/full/a.txt", new byte[] { 1 });
 
             Assert.True(FtpHelper.DelDir("/rmdir/empty", ftp.Address, FtpServerFixture.User, FtpServerFixture.Password));
             Assert.False(Directory.Exists(path));
+            Assert.False(FtpHelper.DelDir("/rmdir/full", ftp.Address, FtpServerFixture.User, FtpServerFixture.Password));
+            Assert.True(File.Exists(full));
         }
 
         [Fact]
