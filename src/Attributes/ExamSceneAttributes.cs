@@ -231,6 +231,7 @@ namespace kwSystemAttribute.Attributes
     /// <summary>
     /// 考试场次删除实体
     /// </summary>
+    [Serializable]
     public class ExamSceneModel
     {
         /// <summary>
