@@ -202,10 +202,12 @@ namespace kwSystemAttribute.TikuHelper
             catch (WebException ex)
             {
                 FtpWebResponse response = ex.Response as FtpWebResponse;
-                // A 550 reply counts as success, so deleting a missing file returns true.
+                // A 550 reply counts as success only when the file is no longer there, so deleting a
+                // missing file returns true and a file the server kept returns false.
                 if (response != null && response.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable)//550不可用
                 {
-                    return true;
+                    int slash = fileName.LastIndexOf('/');
+                    return !FileIFExist(fileName.Substring(0, slash + 1), fileName.Substring(slash + 1), ftpaddr, username, password);
                 }
                 return false;
             }
