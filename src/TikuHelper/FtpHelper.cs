@@ -244,14 +244,13 @@ namespace kwSystemAttribute.TikuHelper
                 string Record = stream.ReadLine();
                 while (Record != null)
                 {
-                    string RecordTemp = Record;
                     FileDetailViewModel fileDetail = new FileDetailViewModel();
 
                     // The first 10 characters are tested against a Unix permission mask such as
                     // "-rwxr-xr-x". A leading 'd' marks a directory.
                     if (Record.Length > 10 && Regex.IsMatch(Record.Substring(0, 10), "(-|d)(-|r)(-|w)(-|x)(-|r)(-|w)(-|x)(-|r)(-|w)(-|x)"))
                     {
-                        fileDetail = ParseFileStructFromUnixStyleRecord(RecordTemp);
+                        fileDetail = ParseFileStructFromUnixStyleRecord(Record);
                         if (!fileDetail.IFDirectory)
                         {
                             GC.Collect();
@@ -273,7 +272,7 @@ namespace kwSystemAttribute.TikuHelper
                     }
                     else if (Record.Length > 8 && Regex.IsMatch(Record.Substring(0, 8), "[0-9][0-9]-[0-9][0-9]-[0-9][0-9]"))
                     {
-                        fileDetail = ParseFileStructFromWindowsStyleRecord(RecordTemp);
+                        fileDetail = ParseFileStructFromWindowsStyleRecord(Record);
                     }
                     // A line of neither style, such as "total 8", names no entry and is skipped.
                     if (fileDetail.FileName != null)
@@ -362,7 +361,7 @@ namespace kwSystemAttribute.TikuHelper
             // next cut yields "4766", and three more drop "Apr", "03" and "21:49". The rest,
             // "default.aspx", is the name, and it may contain spaces.
             string fileName = Record.Trim();
-            fileDetail.IFDirectory = fileName.Substring(0, 10)[0] == 'd' ? true : false;
+            fileDetail.IFDirectory = fileName[0] == 'd';
             fileName = fileName.Substring(11).Trim();
             _cutSubstringFromStringWithTrim(ref fileName, ' ', 0);
             _cutSubstringFromStringWithTrim(ref fileName, ' ', 0);
@@ -402,7 +401,7 @@ namespace kwSystemAttribute.TikuHelper
                 DateTime dt = DateTime.Parse(fileDetail.CreatTime, info);
                 fileDetail.CreatTime = dt.ToString("yyyy/MM/dd HH:mm");
                 fileDetail.FileLength = name[2];
-                fileDetail.FileName = name[3].ToLower().ToString();
+                fileDetail.FileName = name[3].ToLower();
             }
 
             return fileDetail;//共计5列
@@ -416,7 +415,7 @@ namespace kwSystemAttribute.TikuHelper
         {
             int pos1 = s.IndexOf(c, startIndex);
             string retString = s.Substring(0, pos1);
-            s = (s.Substring(pos1)).Trim();
+            s = s.Substring(pos1).Trim();
             return retString;
         }
 
@@ -446,7 +445,6 @@ namespace kwSystemAttribute.TikuHelper
                 // has answered, so a missing remote file leaves it as it was.
                 outputStream = new FileStream(localpath, System.IO.FileMode.Create);//本地目标文件物理路径
                 Stream ftpStream = response.GetResponseStream();
-                long cl = response.ContentLength;//文件字节数大小
                 int bufferSize = 2048;
                 int readCount;
                 byte[] buffer = new byte[bufferSize];
