@@ -30,7 +30,7 @@ namespace kwSystemAttribute.TikuHelper
             // and every level of despath is created.
             FtpCheckDirectoryExist(despath + "/" + desfilename, ftpaddr, username, password);
 
-            var zsFile = new FileInfo(localpath);
+            var localFile = new FileInfo(localpath);
             FtpWebRequest reqFTP = (FtpWebRequest)FtpWebRequest.Create(new Uri(ftpaddr + despath + "//" + desfilename));
             reqFTP.Credentials = new NetworkCredential(username, password);
             reqFTP.UsePassive = false; // 主动模式
@@ -39,13 +39,13 @@ namespace kwSystemAttribute.TikuHelper
             reqFTP.UseBinary = true;
             // Setting ContentLength to the byte length on disk makes the server expect exactly
             // that many bytes.
-            reqFTP.ContentLength = zsFile.Length; // 设定ContentLength与文件的一致，避免不同编码导致的长度问题，解决上传后文件不完整的问题
+            reqFTP.ContentLength = localFile.Length; // 设定ContentLength与文件的一致，避免不同编码导致的长度问题，解决上传后文件不完整的问题
 
             // The file is sent in 2048-byte chunks, and the loop ends when Read returns 0.
             int buffLength = 2048;
             byte[] buff = new byte[buffLength];
             int contentLen;
-            FileStream fs = zsFile.OpenRead();
+            FileStream fs = localFile.OpenRead();
             try
             {
                 Stream strm = reqFTP.GetRequestStream();
@@ -383,25 +383,25 @@ namespace kwSystemAttribute.TikuHelper
             string fileName = Record.Trim();
             // Example: "12-10-12  02:50PM  4766 a.aspx" splits into date, time, "<DIR>" or length,
             // and the whole name, which may contain spaces.
-            string[] name = fileName.Split(new Char[] { ' ' }, 4, StringSplitOptions.RemoveEmptyEntries);
-            if (name[2] == "<DIR>")
+            string[] columns = fileName.Split(new Char[] { ' ' }, 4, StringSplitOptions.RemoveEmptyEntries);
+            if (columns[2] == "<DIR>")
             {
                 fileDetail.IFDirectory = true;
-                fileName = name[3];
+                fileName = columns[3];
                 fileDetail.FileName = fileName.ToLower();//英文转化成小写
             }
             else
             {
                 fileDetail.IFDirectory = false;
-                fileDetail.CreatTime = name[0] + " " + name[1];
+                fileDetail.CreatTime = columns[0] + " " + columns[1];
                 // The date is parsed with the en-US culture, so "12-10-12 02:50PM" reads as
                 // month-day-year. It is stored as "2012/12/10 14:50".
                 DateTimeFormatInfo info = new CultureInfo("en-US", false).DateTimeFormat;
                 info.ShortTimePattern = "t";
                 DateTime dt = DateTime.Parse(fileDetail.CreatTime, info);
                 fileDetail.CreatTime = dt.ToString("yyyy/MM/dd HH:mm");
-                fileDetail.FileLength = name[2];
-                fileDetail.FileName = name[3].ToLower();
+                fileDetail.FileLength = columns[2];
+                fileDetail.FileName = columns[3].ToLower();
             }
 
             return fileDetail;//共计5列
